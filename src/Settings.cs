@@ -11,9 +11,6 @@ public class Settings : MonoBehaviour {
 
 	public string Theme = "1";
 
-	/// <summary>
-	/// Select is private and nothing shown calls it.
-	/// </summary>
 	private void Select(string ok){
 		Theme = ok;
 	}
