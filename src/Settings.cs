@@ -11,8 +11,8 @@ public class Settings : MonoBehaviour {
 
 	public string Theme = "1";
 
-	private void Select(string ok){
-		Theme = ok;
+	private void Select(string theme){
+		Theme = theme;
 	}
 
 	/// <summary>
